@@ -9,8 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Telerik.Web.UI;
-using Telerik.Charting;
-using Telerik.Charting.Styles;
 
 public class admin_templates_addpermissions : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
