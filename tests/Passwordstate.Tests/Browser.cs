@@ -65,7 +65,7 @@ namespace Passwordstate.Tests
         // The opening tag of the element of that id.
         public string Tag(string id)
         {
-            return Regex.Match(Html, "<[^>]* id=\"" + id + "\"[^>]*>").Value;
+            return Regex.Match(Html, "<\\w+(?:[^>\"]|\"[^\"]*\")* id=\"" + id + "\"(?:[^>\"]|\"[^\"]*\")*>").Value;
         }
 
         public string Text(string id)
