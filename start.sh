@@ -61,7 +61,7 @@ CONF
 
 trap 'kill $mono $nginx 2>/dev/null; rm -rf "$run"' EXIT
 trap 'exit 130' INT TERM
-(umask 000; exec fastcgi-mono-server4 --applications=/:"$root/src" --socket=unix:"$run/fastcgi.sock") &
+(umask 000; exec fastcgi-mono-server4 --applications=/:"$root/src" --socket=unix --filename="$run/fastcgi.sock") &
 mono=$!
 nginx -c "$run/nginx.conf" -p "$run" &
 nginx=$!
