@@ -14,9 +14,8 @@ namespace Passwordstate.Tests
         private Browser SearchSecurityGroups()
         {
             Browser browser = OpenAsAdmin();
-            browser.Post("SearchForRadioButton", "Security Group", "__EVENTTARGET", "SearchForRadioButton");
-            browser.Post("SearchTextBox", "*", "SearchButton.x", "5", "SearchButton.y", "5");
-            return browser;
+            SearchFor(browser, "Security Group");
+            return Search(browser, "*");
         }
 
         private static void ViewDetails(Browser browser, string group)

@@ -11,13 +11,6 @@ namespace Passwordstate.Tests
         {
         }
 
-        private static Browser Search(Browser browser, string searchFor, string text = "*")
-        {
-            browser.Post("SearchForRadioButton", searchFor, "__EVENTTARGET", "SearchForRadioButton");
-            browser.Post("SearchTextBox", text, "SearchButton.x", "5", "SearchButton.y", "5");
-            return browser;
-        }
-
         // Selects these entries of a list box by their texts and presses a button.
         private static void Press(Browser browser, string button, string listBox, params string[] texts)
         {
@@ -38,12 +31,13 @@ namespace Passwordstate.Tests
         [Fact]
         public void GrantMovesTheSelectedResultsIntoThePermissionList()
         {
-            Browser browser = Search(OpenAsAdmin(), "User");
+            Browser browser = Search(OpenAsAdmin(), "*");
 
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Carol Smith");
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Alice Walker");
             Press(browser, "GrantModifyButton", "SearchResultsListBox", "Bob Jones");
-            Search(browser, "Security Group");
+            SearchFor(browser, "Security Group");
+            Search(browser, "*");
             Press(browser, "GrantListAdminButton", "SearchResultsListBox", "Helpdesk", "Auditors");
 
             Assert.Equal(new[] { "Alice Walker", "Carol Smith" }, browser.OptionTexts("ViewPasswordsAccessListBox"));
@@ -57,7 +51,7 @@ namespace Passwordstate.Tests
         [Fact]
         public void RevokeMovesTheSelectedEntriesBackToTheResults()
         {
-            Browser browser = Search(OpenAsAdmin(), "User");
+            Browser browser = Search(OpenAsAdmin(), "*");
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Alice Walker", "Bob Jones");
             Press(browser, "GrantModifyButton", "SearchResultsListBox", "Carol Smith");
 
@@ -80,7 +74,7 @@ namespace Passwordstate.Tests
         {
             Browser browser = OpenAsAdmin();
             browser.Post("Sites", browser.OptionValue("Sites", "London"), "__EVENTTARGET", "Sites");
-            Search(browser, "User");
+            Search(browser, "*");
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Emma Wilson");
             browser.Post("Sites", "0", "__EVENTTARGET", "Sites");
 
@@ -93,10 +87,11 @@ namespace Passwordstate.Tests
         [Fact]
         public void SaveGrantsEveryEntryAndReportsExistingAccessOnce()
         {
-            Browser browser = Search(OpenAsAdmin(), "User");
+            Browser browser = Search(OpenAsAdmin(), "*");
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Alice Walker", "Carol Smith");
             Press(browser, "GrantListAdminButton", "SearchResultsListBox", "Bob Jones");
-            Search(browser, "Security Group");
+            SearchFor(browser, "Security Group");
+            Search(browser, "*");
             Press(browser, "GrantModifyButton", "SearchResultsListBox", "Helpdesk");
 
             browser.Post("MobileAccess", "False", "__EVENTTARGET", "SaveButton");
@@ -119,7 +114,7 @@ namespace Passwordstate.Tests
         [Fact]
         public void SaveWithoutPermissionsAlertsAndDoesNotPost()
         {
-            Browser browser = Search(OpenAsAdmin(), "User");
+            Browser browser = Search(OpenAsAdmin(), "*");
             PageScript script = new PageScript().Load(browser);
 
             Assert.Equal(false, script.Call("clientSideValidation"));
@@ -134,7 +129,7 @@ namespace Passwordstate.Tests
         [Fact]
         public void CancelReturnsWithNothingSaved()
         {
-            Browser browser = Search(OpenAsAdmin(), "User");
+            Browser browser = Search(OpenAsAdmin(), "*");
             Press(browser, "GrantViewButton", "SearchResultsListBox", "Alice Walker");
 
             browser.Post("__EVENTTARGET", "CancelButton");

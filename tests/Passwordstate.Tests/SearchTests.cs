@@ -12,16 +12,6 @@ namespace Passwordstate.Tests
         {
         }
 
-        private static void Search(Browser browser, string text)
-        {
-            browser.Post("SearchTextBox", text, "SearchButton.x", "5", "SearchButton.y", "5");
-        }
-
-        private static void SearchFor(Browser browser, string searchFor)
-        {
-            browser.Post("SearchForRadioButton", searchFor, "__EVENTTARGET", "SearchForRadioButton");
-        }
-
         [Fact]
         public void SearchUsersShowsTheEnabledUsersOfTheChosenSiteSorted()
         {

@@ -109,5 +109,16 @@ namespace Passwordstate.Tests
             browser.Get(AddPermissions);
             return browser;
         }
+
+        protected static void SearchFor(Browser browser, string searchFor)
+        {
+            browser.Post("SearchForRadioButton", searchFor, "__EVENTTARGET", "SearchForRadioButton");
+        }
+
+        protected static Browser Search(Browser browser, string text)
+        {
+            browser.Post("SearchTextBox", text, "SearchButton.x", "5", "SearchButton.y", "5");
+            return browser;
+        }
     }
 }
