@@ -46,5 +46,13 @@ namespace Passwordstate
                 .Where(member => member["UserID"].ToString() == userID)
                 .Select(member => member["SecurityGroupID"].ToString()).ToArray();
         }
+
+        // The users who are members of any of these security groups.
+        internal static string[] GroupMemberUserIDs(DataSet data, params string[] securityGroupIDs)
+        {
+            return data.Tables["SecurityGroupMembers"].Rows.Cast<DataRow>()
+                .Where(member => securityGroupIDs.Contains(member["SecurityGroupID"].ToString()))
+                .Select(member => member["UserID"].ToString()).ToArray();
+        }
     }
 }

@@ -22,9 +22,7 @@ namespace Passwordstate
         public static DataTable QuerySecurityGroupMembers(string securityGroupID)
         {
             DataSet data = Database.Load();
-            string[] memberIDs = data.Tables["SecurityGroupMembers"].Rows.Cast<DataRow>()
-                .Where(member => member["SecurityGroupID"].ToString() == securityGroupID)
-                .Select(member => member["UserID"].ToString()).ToArray();
+            string[] memberIDs = Database.GroupMemberUserIDs(data, securityGroupID);
 
             return Database.Select(data.Tables["Users"], user => memberIDs.Contains(user["UserID"].ToString()), "FirstName, Surname");
         }

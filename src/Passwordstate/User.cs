@@ -10,10 +10,7 @@ namespace Passwordstate
         public static DataTable SearchForUsers(string displayName, bool restrictToCommonGroups, bool enabledAccountsOnly)
         {
             DataSet data = Database.Load();
-            string[] commonGroupIDs = Database.SessionUserGroupIDs(data);
-            string[] commonUserIDs = data.Tables["SecurityGroupMembers"].Rows.Cast<DataRow>()
-                .Where(member => commonGroupIDs.Contains(member["SecurityGroupID"].ToString()))
-                .Select(member => member["UserID"].ToString()).ToArray();
+            string[] commonUserIDs = Database.GroupMemberUserIDs(data, Database.SessionUserGroupIDs(data));
 
             return Database.Select(data.Tables["Users"], user =>
                 CultureInfo.CurrentCulture.CompareInfo.IndexOf(user["FirstName"] + " " + user["Surname"], displayName, CompareOptions.IgnoreCase) >= 0
