@@ -13,12 +13,18 @@ namespace Passwordstate.Tests
     // forms posted back with every field that the browser would post.
     public sealed class Browser
     {
-        private readonly HttpClient client;
+        private HttpClient client;
         private readonly Site site;
 
         public Browser(Site site, string user)
         {
             this.site = site;
+            SignIn(user);
+        }
+
+        // Signs in as this user, in a new session, with the page as it is.
+        public void SignIn(string user)
+        {
             client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false });
             client.DefaultRequestHeaders.Authorization =
                 new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":Passwordstate1")));

@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace Passwordstate.Tests
@@ -30,6 +31,16 @@ namespace Passwordstate.Tests
             browser.Get(AddPermissions);
 
             Assert.Equal("/error/nonsecurityadmin.aspx", browser.Url.AbsolutePath);
+
+            // Nor do they get past it by posting back a security administrator's page.
+            browser = Search(OpenAsAdmin(), "*");
+            browser.Post("GrantViewButton", Browser.Attribute(browser.Tag("GrantViewButton"), "value"), "SearchResultsListBox", browser.OptionValue("SearchResultsListBox", "Bob Jones"));
+            string data = File.ReadAllText(Site.DataFile);
+            browser.SignIn("bob");
+            browser.Post("__EVENTTARGET", "SaveButton");
+
+            Assert.Equal("/error/nonsecurityadmin.aspx", browser.Url.AbsolutePath);
+            Assert.Equal(data, File.ReadAllText(Site.DataFile));
         }
 
         [Fact]

@@ -546,15 +546,16 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
 
     protected void Page_Load(Object sender, EventArgs e)
     {
+        Passwordstate.Common.QuerySessionStatus(Page.Request.Url.AbsolutePath);
+
+        if (Passwordstate.SecurityAdmin.QueryIfSecurityAdminRole("PS Password List Templates") == false)
+        {
+            Response.Redirect("/error/nonsecurityadmin.aspx", true);
+        }
+
         if (Page.IsPostBack == false)
         {
-            Passwordstate.Common.QuerySessionStatus(Page.Request.Url.AbsolutePath);
             litHead.Text = Environment.NewLine + Passwordstate.Common.ReturnCSSStyling();
-
-            if (Passwordstate.SecurityAdmin.QueryIfSecurityAdminRole("PS Password List Templates") == false)
-            {
-                Response.Redirect("/error/nonsecurityadmin.aspx", true);
-            }
 
             MobileAccess.SelectedValue = Session["MobileAccessPermissionsDefault"].ToString();
             if (Convert.ToString(Session["MobileAccessEnabled"]) == "False")
