@@ -9,6 +9,7 @@ namespace Passwordstate
     // AppDomain's "DataDirectory" (App_Data under ASP.NET).
     internal static class Database
     {
+        // Held by each read, and by each change from its read to its save, so no read meets a half-written file.
         internal static readonly object WriteLock = new object();
 
         private static string FilePath
@@ -19,7 +20,8 @@ namespace Passwordstate
         internal static DataSet Load()
         {
             DataSet data = new DataSet();
-            data.ReadXml(FilePath, XmlReadMode.ReadSchema);
+            lock (WriteLock)
+                data.ReadXml(FilePath, XmlReadMode.ReadSchema);
             return data;
         }
 

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Passwordstate.Tests
@@ -109,6 +110,24 @@ namespace Passwordstate.Tests
             browser.Get("/admin/templates/viewpermissions.aspx");
 
             Assert.DoesNotContain("Carol Smith", browser.Html);
+        }
+
+        [Fact]
+        public void SaveWhileOthersReadThePermissions()
+        {
+            Browser browser = Search(OpenAsAdmin(), "*");
+            Press(browser, "GrantViewButton", "SearchResultsListBox", "Alice Walker", "Bob Jones", "Carol Smith");
+            Task[] readers = Enumerable.Range(0, 4).Select(reader => Task.Run(() =>
+            {
+                Browser other = new Browser(Site, "alice");
+                for (int i = 0; i < 20; i++)
+                    other.Get("/admin/templates/viewpermissions.aspx?PasswordListTemplateID=1");
+            })).ToArray();
+
+            browser.Post("__EVENTTARGET", "SaveButton");
+            Task.WaitAll(readers);
+
+            Assert.Equal(3, Permissions(1).Length);
         }
 
         [Fact]
