@@ -34,7 +34,7 @@ namespace Passwordstate.Tests
 
             // Nor do they get past it by posting back a security administrator's page.
             browser = Search(OpenAsAdmin(), "*");
-            browser.Post("GrantViewButton", Browser.Attribute(browser.Tag("GrantViewButton"), "value"), "SearchResultsListBox", browser.OptionValue("SearchResultsListBox", "Bob Jones"));
+            Press(browser, "GrantViewButton", "SearchResultsListBox", "Bob Jones");
             string data = File.ReadAllText(Site.DataFile);
             browser.SignIn("bob");
             browser.Post("__EVENTTARGET", "SaveButton");

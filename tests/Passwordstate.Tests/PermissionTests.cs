@@ -12,15 +12,6 @@ namespace Passwordstate.Tests
         {
         }
 
-        // Selects these entries of a list box by their texts and presses a button.
-        private static void Press(Browser browser, string button, string listBox, params string[] texts)
-        {
-            string[] fields = new[] { button, Browser.Attribute(browser.Tag(button), "value") };
-            foreach (string text in texts)
-                fields = fields.Concat(new[] { listBox, browser.OptionValue(listBox, text) }).ToArray();
-            browser.Post(fields);
-        }
-
         private static DataRow[] Permissions(int passwordListTemplateID)
         {
             DataSet data = new DataSet();

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -119,6 +120,15 @@ namespace Passwordstate.Tests
         {
             browser.Post("SearchTextBox", text, "SearchButton.x", "5", "SearchButton.y", "5");
             return browser;
+        }
+
+        // Selects these entries of a list box by their texts and presses a button.
+        protected static void Press(Browser browser, string button, string listBox, params string[] texts)
+        {
+            string[] fields = new[] { button, Browser.Attribute(browser.Tag(button), "value") };
+            foreach (string text in texts)
+                fields = fields.Concat(new[] { listBox, browser.OptionValue(listBox, text) }).ToArray();
+            browser.Post(fields);
         }
     }
 }
