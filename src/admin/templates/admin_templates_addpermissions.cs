@@ -572,7 +572,7 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
 
     public void QuerySites()
     {
-        RadComboBoxItem item = new RadComboBoxItem();
+        RadComboBoxItem item;
         
         int Counter = 0;
         DataTable SiteLocations = Passwordstate.SiteLocation.QuerySiteLocations(new string[] { "" });
@@ -620,7 +620,7 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
         if (SearchTextBox.Text != "")
         {
             string strDisplayName = "";
-            DataTable DT = new DataTable();
+            DataTable DT;
             bool FoundSearchResults = false;
 
             if (strSearchResultsListBox == "SearchResultsListBox")
@@ -669,7 +669,7 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
         if (SearchTextBox.Text != "")
         {
             string strDisplayName = "";
-            DataTable DT = new DataTable();
+            DataTable DT;
             bool FoundSearchResults = false;
 
             if (SearchTextBox.Text == "*")
@@ -895,8 +895,7 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
 
         if (strExisting != "")
         {
-            string strMsg = "";
-            strMsg = "Please be aware the following requests for access were not processed as access already exists for the Password List: <br /><br />";
+            string strMsg = "Please be aware the following requests for access were not processed as access already exists for the Password List: <br /><br />";
             strMsg += strExisting + "<br />Please modify existing access instead of trying to add new access.";
             Session["AccessExistsAlert"] = strMsg;
         }
@@ -922,7 +921,7 @@ protected virtual global::System.Web.UI.HtmlControls.HtmlForm form1 {
 
     protected void ViewDetailsButton_Click(object sender, ImageClickEventArgs e)
     {
-        Session["SecurityGroupID"] = (string)SearchResultsListBox.SelectedItem.Attributes["SecurityGroupID"];
+        Session["SecurityGroupID"] = SearchResultsListBox.SelectedItem.Attributes["SecurityGroupID"];
     }
 
 
