@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Passwordstate.Tests
 {
-    // Job 8: View Details shows the membership of the selected security group.
+    // View Details shows the membership of the selected security group.
     public class MembershipTests : PageTests
     {
         public MembershipTests(Site site) : base(site)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Passwordstate.Tests
 {
-    // Job 1: open the page.
+    // Opening the page.
     public class OpenPageTests : PageTests
     {
         public OpenPageTests(Site site) : base(site)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Passwordstate.Tests
 {
-    // Jobs 6, 7, 9 and 10: grant and revoke View, Modify and Administrator, Save and Cancel.
+    // Grant and revoke View, Modify and Administrator, Save and Cancel.
     public class PermissionTests : PageTests
     {
         public PermissionTests(Site site) : base(site)

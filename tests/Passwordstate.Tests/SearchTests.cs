@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Passwordstate.Tests
 {
-    // Jobs 2 to 5: search users and security groups, switch Search For and Site Location.
+    // Search users and security groups, switch Search For and Site Location.
     public class SearchTests : PageTests
     {
         private const string RemoteSiteToolTip = "title=\"Remote Site Location Users are only allowed View access.\"";
